@@ -1,0 +1,93 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+
+namespace FC2ServerChecker
+{
+    class ThreadClass
+    {
+        Thread probeThread;
+        String processName;
+        String dir;
+        String confDir;
+        int delay;
+        int numRestarts;
+
+        Form1 form;
+
+        public ThreadClass(Form1 formInstance)
+        {
+            form = formInstance;
+        }
+
+        /// <summary>
+        /// Only status 's' creates a new thread; any other status restarts whatever thread was
+        /// created last, which throws if none exists yet.
+        /// </summary>
+        public void startThread(char status, String aProcessName, String aDir, String aConfDir, int aDelay)
+        {
+            this.processName = aProcessName;
+            this.dir = aDir;
+            this.confDir = aConfDir;
+            this.delay = aDelay;
+            if (status == 's')
+                probeThread = new Thread(new ThreadStart(this.startThreadRunning));
+            probeThread.Start();
+        }
+        // Starts monitoring again after a delay if the server is currently running
+        public void restart()
+        {
+            if (isRunning(processName))
+            {
+                Thread.Sleep(delay);
+                startThread('s', processName, dir, confDir, delay);
+            }
+        }
+        // Starts the server and monitors its running status
+        public void startThreadRunning()
+        {
+            // Polls forever until stopThreadRunning aborts the thread; delay is in milliseconds.
+            while (true)
+            {
+                if (!isRunning(processName))
+                {
+                    try
+                    {
+                        ProcessStartInfo procInfo = new ProcessStartInfo(dir + "\\" + processName + ".exe");
+                        // The config path is quoted so a path with spaces reaches the launcher as
+                        // one argument.
+                        procInfo.Arguments = ("-dedicated" + " " + "\"" + confDir + "\"");
+                        Process.Start(procInfo);
+                        // Counts every launch, including the first one after monitoring starts.
+                        numRestarts++;
+                        form.setOutputLabel("Monitoring... Server has restarted " + numRestarts.ToString() + " times");
+                        form.setGeneralOutput("Restarted Server");
+                        Thread.Sleep(delay);
+                    }
+                    catch { }
+                }
+                else
+                    Thread.Sleep(delay);
+            }
+        }
+        // Stops the thread monitoring the server
+        public void stopThreadRunning()
+        {
+            probeThread.Abort();
+            numRestarts = 0;
+        }
+        // Check if the server process is running
+        private bool isRunning(String name)
+        {
+            bool proccessFlag = false;
+
+            // Matches by substring, so any process whose name contains the given name counts as
+            // the server.
+            foreach (Process proccess in Process.GetProcesses())
+                if (proccess.ProcessName.Contains(name))
+                    proccessFlag = true;
+            return proccessFlag;
+        }
+    }
+}
