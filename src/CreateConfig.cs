@@ -200,15 +200,14 @@ namespace FC2ServerChecker
         }
         public String getMatchPassword()
         {
-            setting = "match_password";
+            setting = "matchPassword";
             value = form.matchPassword.Text.Trim();
             return getOutput(value, setting);
         }
         // sets ranked default values if not ranked
         public String getPBEnable()
         {
-            // Written as match_pb_enabled, while loading looks for match_pb_enable.
-            setting = "match_pb_enabled";
+            setting = "match_pb_enable";
             value = processYesNo(form.pbEnableBox.Text.Trim());
             // value Required
             if (form.rankedMatchBox.Text.Equals("Yes") && value.Equals("0"))

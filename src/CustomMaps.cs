@@ -17,7 +17,7 @@ namespace FC2ServerChecker
             String[] tmp = System.IO.Directory.GetFiles(fileName, "*.fc2map");
             String[] modFileNames = new String[tmp.Length];
             for (int i = 0; i < tmp.Length; i++)
-                modFileNames[i] = tmp[i].Replace((fileName + "\\"), "");
+                modFileNames[i] = System.IO.Path.GetFileName(tmp[i]);
             form.mapCycleBox.Items.AddRange(modFileNames);
             form.setGeneralOutput("---CUSTOM MAPS SUCCESSFULLY LOADED---");
         }
