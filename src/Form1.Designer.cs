@@ -30,11 +30,15 @@ namespace FC2ServerChecker
         {
             this.fileLocationLabel = new System.Windows.Forms.Label();
             this.fileLocation = new System.Windows.Forms.TextBox();
+            this.browseLauncherButton = new System.Windows.Forms.Button();
             this.confLocationLabel = new System.Windows.Forms.Label();
             this.confLocation = new System.Windows.Forms.TextBox();
             this.browseConfigButton = new System.Windows.Forms.Button();
             this.timeInputLabel = new System.Windows.Forms.Label();
             this.timeInput = new System.Windows.Forms.TextBox();
+            this.startButton = new System.Windows.Forms.Button();
+            this.stopButton = new System.Windows.Forms.Button();
+            this.restartButton = new System.Windows.Forms.Button();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.configPage = new System.Windows.Forms.TabPage();
             this.serverNameLabel = new System.Windows.Forms.Label();
@@ -106,6 +110,15 @@ namespace FC2ServerChecker
             this.fileLocation.Size = new System.Drawing.Size(560, 20);
             this.fileLocation.TabIndex = 0;
             // 
+            // browseLauncherButton
+            // 
+            this.browseLauncherButton.Location = new System.Drawing.Point(730, 10);
+            this.browseLauncherButton.Name = "browseLauncherButton";
+            this.browseLauncherButton.Size = new System.Drawing.Size(90, 23);
+            this.browseLauncherButton.TabIndex = 1;
+            this.browseLauncherButton.Text = "Browse...";
+            this.browseLauncherButton.Click += new System.EventHandler(this.browseLauncherButton_Click);
+            // 
             // confLocationLabel
             // 
             this.confLocationLabel.AutoSize = true;
@@ -118,14 +131,14 @@ namespace FC2ServerChecker
             this.confLocation.Location = new System.Drawing.Point(160, 42);
             this.confLocation.Name = "confLocation";
             this.confLocation.Size = new System.Drawing.Size(560, 20);
-            this.confLocation.TabIndex = 1;
+            this.confLocation.TabIndex = 2;
             // 
             // browseConfigButton
             // 
             this.browseConfigButton.Location = new System.Drawing.Point(730, 40);
             this.browseConfigButton.Name = "browseConfigButton";
             this.browseConfigButton.Size = new System.Drawing.Size(90, 23);
-            this.browseConfigButton.TabIndex = 2;
+            this.browseConfigButton.TabIndex = 3;
             this.browseConfigButton.Text = "Browse...";
             this.browseConfigButton.Click += new System.EventHandler(this.browseConfigButton_Click);
             // 
@@ -141,15 +154,42 @@ namespace FC2ServerChecker
             this.timeInput.Location = new System.Drawing.Point(160, 72);
             this.timeInput.Name = "timeInput";
             this.timeInput.Size = new System.Drawing.Size(60, 20);
-            this.timeInput.TabIndex = 3;
+            this.timeInput.TabIndex = 4;
             this.timeInput.Text = "30";
+            // 
+            // startButton
+            // 
+            this.startButton.Location = new System.Drawing.Point(240, 70);
+            this.startButton.Name = "startButton";
+            this.startButton.Size = new System.Drawing.Size(80, 23);
+            this.startButton.TabIndex = 5;
+            this.startButton.Text = "Start";
+            this.startButton.Click += new System.EventHandler(this.startButton_Click);
+            // 
+            // stopButton
+            // 
+            this.stopButton.Location = new System.Drawing.Point(330, 70);
+            this.stopButton.Name = "stopButton";
+            this.stopButton.Size = new System.Drawing.Size(80, 23);
+            this.stopButton.TabIndex = 6;
+            this.stopButton.Text = "Stop";
+            this.stopButton.Click += new System.EventHandler(this.stopButton_Click);
+            // 
+            // restartButton
+            // 
+            this.restartButton.Location = new System.Drawing.Point(420, 70);
+            this.restartButton.Name = "restartButton";
+            this.restartButton.Size = new System.Drawing.Size(80, 23);
+            this.restartButton.TabIndex = 7;
+            this.restartButton.Text = "Restart";
+            this.restartButton.Click += new System.EventHandler(this.restartButton_Click);
             // 
             // tabControl
             // 
             this.tabControl.Location = new System.Drawing.Point(12, 105);
             this.tabControl.Name = "tabControl";
             this.tabControl.Size = new System.Drawing.Size(896, 500);
-            this.tabControl.TabIndex = 4;
+            this.tabControl.TabIndex = 8;
             this.tabControl.Controls.Add(this.configPage);
             // 
             // configPage
@@ -158,7 +198,7 @@ namespace FC2ServerChecker
             this.configPage.Location = new System.Drawing.Point(4, 22);
             this.configPage.Name = "configPage";
             this.configPage.Size = new System.Drawing.Size(888, 474);
-            this.configPage.TabIndex = 5;
+            this.configPage.TabIndex = 9;
             this.configPage.Controls.Add(this.serverNameLabel);
             this.configPage.Controls.Add(this.serverNameBox);
             this.configPage.Controls.Add(this.gameModeLabel);
@@ -222,7 +262,7 @@ namespace FC2ServerChecker
             this.serverNameBox.Location = new System.Drawing.Point(145, 10);
             this.serverNameBox.Name = "serverNameBox";
             this.serverNameBox.Size = new System.Drawing.Size(170, 20);
-            this.serverNameBox.TabIndex = 6;
+            this.serverNameBox.TabIndex = 10;
             // 
             // gameModeLabel
             // 
@@ -237,7 +277,7 @@ namespace FC2ServerChecker
             this.gameModeBox.Location = new System.Drawing.Point(145, 38);
             this.gameModeBox.Name = "gameModeBox";
             this.gameModeBox.Size = new System.Drawing.Size(170, 21);
-            this.gameModeBox.TabIndex = 7;
+            this.gameModeBox.TabIndex = 11;
             this.gameModeBox.Items.AddRange(new object[] {
             "Deathmatch",
             "Team Deathmatch",
@@ -257,7 +297,7 @@ namespace FC2ServerChecker
             this.allowVotingBox.Location = new System.Drawing.Point(145, 66);
             this.allowVotingBox.Name = "allowVotingBox";
             this.allowVotingBox.Size = new System.Drawing.Size(170, 21);
-            this.allowVotingBox.TabIndex = 8;
+            this.allowVotingBox.TabIndex = 12;
             this.allowVotingBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -275,7 +315,7 @@ namespace FC2ServerChecker
             this.hardcoreBox.Location = new System.Drawing.Point(145, 94);
             this.hardcoreBox.Name = "hardcoreBox";
             this.hardcoreBox.Size = new System.Drawing.Size(170, 21);
-            this.hardcoreBox.TabIndex = 9;
+            this.hardcoreBox.TabIndex = 13;
             this.hardcoreBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -292,7 +332,7 @@ namespace FC2ServerChecker
             this.startingRankBox.Location = new System.Drawing.Point(145, 122);
             this.startingRankBox.Name = "startingRankBox";
             this.startingRankBox.Size = new System.Drawing.Size(170, 20);
-            this.startingRankBox.TabIndex = 10;
+            this.startingRankBox.TabIndex = 14;
             // 
             // networkTypeLabel
             // 
@@ -307,7 +347,7 @@ namespace FC2ServerChecker
             this.networkTypeBox.Location = new System.Drawing.Point(145, 150);
             this.networkTypeBox.Name = "networkTypeBox";
             this.networkTypeBox.Size = new System.Drawing.Size(170, 21);
-            this.networkTypeBox.TabIndex = 11;
+            this.networkTypeBox.TabIndex = 15;
             this.networkTypeBox.Items.AddRange(new object[] {
             "Online",
             "LAN"});
@@ -325,7 +365,7 @@ namespace FC2ServerChecker
             this.rankedMatchBox.Location = new System.Drawing.Point(145, 178);
             this.rankedMatchBox.Name = "rankedMatchBox";
             this.rankedMatchBox.Size = new System.Drawing.Size(170, 21);
-            this.rankedMatchBox.TabIndex = 12;
+            this.rankedMatchBox.TabIndex = 16;
             this.rankedMatchBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -342,7 +382,7 @@ namespace FC2ServerChecker
             this.matchPassword.Location = new System.Drawing.Point(145, 206);
             this.matchPassword.Name = "matchPassword";
             this.matchPassword.Size = new System.Drawing.Size(170, 20);
-            this.matchPassword.TabIndex = 13;
+            this.matchPassword.TabIndex = 17;
             // 
             // pbEnableLabel
             // 
@@ -357,7 +397,7 @@ namespace FC2ServerChecker
             this.pbEnableBox.Location = new System.Drawing.Point(145, 234);
             this.pbEnableBox.Name = "pbEnableBox";
             this.pbEnableBox.Size = new System.Drawing.Size(170, 21);
-            this.pbEnableBox.TabIndex = 14;
+            this.pbEnableBox.TabIndex = 18;
             this.pbEnableBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -374,7 +414,7 @@ namespace FC2ServerChecker
             this.minPlayersBox.Location = new System.Drawing.Point(145, 262);
             this.minPlayersBox.Name = "minPlayersBox";
             this.minPlayersBox.Size = new System.Drawing.Size(170, 20);
-            this.minPlayersBox.TabIndex = 15;
+            this.minPlayersBox.TabIndex = 19;
             // 
             // maxPlayersLabel
             // 
@@ -388,7 +428,7 @@ namespace FC2ServerChecker
             this.maxPlayersBox.Location = new System.Drawing.Point(145, 290);
             this.maxPlayersBox.Name = "maxPlayersBox";
             this.maxPlayersBox.Size = new System.Drawing.Size(170, 20);
-            this.maxPlayersBox.TabIndex = 16;
+            this.maxPlayersBox.TabIndex = 20;
             // 
             // maxScoreLabel
             // 
@@ -402,7 +442,7 @@ namespace FC2ServerChecker
             this.maxScoreBox.Location = new System.Drawing.Point(465, 10);
             this.maxScoreBox.Name = "maxScoreBox";
             this.maxScoreBox.Size = new System.Drawing.Size(170, 20);
-            this.maxScoreBox.TabIndex = 17;
+            this.maxScoreBox.TabIndex = 21;
             // 
             // teamBalanceLabel
             // 
@@ -417,7 +457,7 @@ namespace FC2ServerChecker
             this.teamBalanceBox.Location = new System.Drawing.Point(465, 38);
             this.teamBalanceBox.Name = "teamBalanceBox";
             this.teamBalanceBox.Size = new System.Drawing.Size(170, 21);
-            this.teamBalanceBox.TabIndex = 18;
+            this.teamBalanceBox.TabIndex = 22;
             this.teamBalanceBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -435,7 +475,7 @@ namespace FC2ServerChecker
             this.teamSwapBox.Location = new System.Drawing.Point(465, 66);
             this.teamSwapBox.Name = "teamSwapBox";
             this.teamSwapBox.Size = new System.Drawing.Size(170, 21);
-            this.teamSwapBox.TabIndex = 19;
+            this.teamSwapBox.TabIndex = 23;
             this.teamSwapBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -453,7 +493,7 @@ namespace FC2ServerChecker
             this.friendlyFireBox.Location = new System.Drawing.Point(465, 94);
             this.friendlyFireBox.Name = "friendlyFireBox";
             this.friendlyFireBox.Size = new System.Drawing.Size(170, 21);
-            this.friendlyFireBox.TabIndex = 20;
+            this.friendlyFireBox.TabIndex = 24;
             this.friendlyFireBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -471,7 +511,7 @@ namespace FC2ServerChecker
             this.joinInProgressBox.Location = new System.Drawing.Point(465, 122);
             this.joinInProgressBox.Name = "joinInProgressBox";
             this.joinInProgressBox.Size = new System.Drawing.Size(170, 21);
-            this.joinInProgressBox.TabIndex = 21;
+            this.joinInProgressBox.TabIndex = 25;
             this.joinInProgressBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -488,7 +528,7 @@ namespace FC2ServerChecker
             this.inRoundTimeBox.Location = new System.Drawing.Point(465, 150);
             this.inRoundTimeBox.Name = "inRoundTimeBox";
             this.inRoundTimeBox.Size = new System.Drawing.Size(170, 21);
-            this.inRoundTimeBox.TabIndex = 22;
+            this.inRoundTimeBox.TabIndex = 26;
             this.inRoundTimeBox.Items.AddRange(new object[] {
             "Infinite",
             "5 min",
@@ -512,7 +552,7 @@ namespace FC2ServerChecker
             this.detectAddressBox.Location = new System.Drawing.Point(465, 178);
             this.detectAddressBox.Name = "detectAddressBox";
             this.detectAddressBox.Size = new System.Drawing.Size(170, 21);
-            this.detectAddressBox.TabIndex = 23;
+            this.detectAddressBox.TabIndex = 27;
             this.detectAddressBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -529,7 +569,7 @@ namespace FC2ServerChecker
             this.adminPasswordBox.Location = new System.Drawing.Point(465, 206);
             this.adminPasswordBox.Name = "adminPasswordBox";
             this.adminPasswordBox.Size = new System.Drawing.Size(170, 20);
-            this.adminPasswordBox.TabIndex = 24;
+            this.adminPasswordBox.TabIndex = 28;
             // 
             // timeOfDayLabel
             // 
@@ -543,7 +583,7 @@ namespace FC2ServerChecker
             this.timeOfDayBox.Location = new System.Drawing.Point(465, 234);
             this.timeOfDayBox.Name = "timeOfDayBox";
             this.timeOfDayBox.Size = new System.Drawing.Size(170, 21);
-            this.timeOfDayBox.TabIndex = 25;
+            this.timeOfDayBox.TabIndex = 29;
             this.timeOfDayBox.Items.AddRange(new object[] {
             "MapDefault (ranked default)",
             "Random",
@@ -564,7 +604,7 @@ namespace FC2ServerChecker
             this.weatherTypeBox.Location = new System.Drawing.Point(465, 262);
             this.weatherTypeBox.Name = "weatherTypeBox";
             this.weatherTypeBox.Size = new System.Drawing.Size(170, 21);
-            this.weatherTypeBox.TabIndex = 26;
+            this.weatherTypeBox.TabIndex = 30;
             this.weatherTypeBox.Items.AddRange(new object[] {
             "Random (ranked default)",
             "Clear",
@@ -587,7 +627,7 @@ namespace FC2ServerChecker
             this.mapCycleBox.Location = new System.Drawing.Point(650, 28);
             this.mapCycleBox.Name = "mapCycleBox";
             this.mapCycleBox.Size = new System.Drawing.Size(230, 214);
-            this.mapCycleBox.TabIndex = 27;
+            this.mapCycleBox.TabIndex = 31;
             this.mapCycleBox.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.mapCycleBox_ItemCheck);
             // 
             // loadMapsButton
@@ -595,7 +635,7 @@ namespace FC2ServerChecker
             this.loadMapsButton.Location = new System.Drawing.Point(650, 250);
             this.loadMapsButton.Name = "loadMapsButton";
             this.loadMapsButton.Size = new System.Drawing.Size(230, 25);
-            this.loadMapsButton.TabIndex = 28;
+            this.loadMapsButton.TabIndex = 32;
             this.loadMapsButton.Text = "Load custom maps...";
             this.loadMapsButton.Click += new System.EventHandler(this.loadMapsButton_Click);
             // 
@@ -604,7 +644,7 @@ namespace FC2ServerChecker
             this.loadConfigButton.Location = new System.Drawing.Point(650, 281);
             this.loadConfigButton.Name = "loadConfigButton";
             this.loadConfigButton.Size = new System.Drawing.Size(110, 25);
-            this.loadConfigButton.TabIndex = 29;
+            this.loadConfigButton.TabIndex = 33;
             this.loadConfigButton.Text = "Load config";
             this.loadConfigButton.Click += new System.EventHandler(this.loadConfigButton_Click);
             // 
@@ -613,7 +653,7 @@ namespace FC2ServerChecker
             this.saveConfigButton.Location = new System.Drawing.Point(770, 281);
             this.saveConfigButton.Name = "saveConfigButton";
             this.saveConfigButton.Size = new System.Drawing.Size(110, 25);
-            this.saveConfigButton.TabIndex = 30;
+            this.saveConfigButton.TabIndex = 34;
             this.saveConfigButton.Text = "Save config";
             this.saveConfigButton.Click += new System.EventHandler(this.saveConfigButton_Click);
             // 
@@ -633,7 +673,7 @@ namespace FC2ServerChecker
             this.configArea.Location = new System.Drawing.Point(10, 336);
             this.configArea.Name = "configArea";
             this.configArea.Size = new System.Drawing.Size(870, 130);
-            this.configArea.TabIndex = 31;
+            this.configArea.TabIndex = 35;
             // 
             // outputLabel
             // 
@@ -650,7 +690,7 @@ namespace FC2ServerChecker
             this.generalOutput.Location = new System.Drawing.Point(12, 635);
             this.generalOutput.Name = "generalOutput";
             this.generalOutput.Size = new System.Drawing.Size(896, 170);
-            this.generalOutput.TabIndex = 32;
+            this.generalOutput.TabIndex = 36;
             // 
             // Form1
             // 
@@ -659,11 +699,15 @@ namespace FC2ServerChecker
             this.ClientSize = new System.Drawing.Size(920, 817);
             this.Controls.Add(this.fileLocationLabel);
             this.Controls.Add(this.fileLocation);
+            this.Controls.Add(this.browseLauncherButton);
             this.Controls.Add(this.confLocationLabel);
             this.Controls.Add(this.confLocation);
             this.Controls.Add(this.browseConfigButton);
             this.Controls.Add(this.timeInputLabel);
             this.Controls.Add(this.timeInput);
+            this.Controls.Add(this.startButton);
+            this.Controls.Add(this.stopButton);
+            this.Controls.Add(this.restartButton);
             this.Controls.Add(this.tabControl);
             this.Controls.Add(this.outputLabel);
             this.Controls.Add(this.generalOutput);
@@ -683,11 +727,15 @@ namespace FC2ServerChecker
 
         internal System.Windows.Forms.Label fileLocationLabel;
         internal System.Windows.Forms.TextBox fileLocation;
+        internal System.Windows.Forms.Button browseLauncherButton;
         internal System.Windows.Forms.Label confLocationLabel;
         internal System.Windows.Forms.TextBox confLocation;
         internal System.Windows.Forms.Button browseConfigButton;
         internal System.Windows.Forms.Label timeInputLabel;
         internal System.Windows.Forms.TextBox timeInput;
+        internal System.Windows.Forms.Button startButton;
+        internal System.Windows.Forms.Button stopButton;
+        internal System.Windows.Forms.Button restartButton;
         internal System.Windows.Forms.TabControl tabControl;
         internal System.Windows.Forms.TabPage configPage;
         internal System.Windows.Forms.Label serverNameLabel;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
 
 namespace FC2ServerChecker
@@ -63,6 +64,29 @@ namespace FC2ServerChecker
                 setMapCycle(map);
             else
                 mapCycle.Remove(map);
+        }
+        // The chosen launcher's name is the process that is watched, its folder the one it starts from
+        private void browseLauncherButton_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "Server Launcher(*.exe)|*.exe|All Files(*.*)|*.*";
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                Program.setFileName(Path.GetFileName(dialog.FileName));
+                fileLocation.Text = Path.GetDirectoryName(dialog.FileName);
+            }
+        }
+        private void startButton_Click(object sender, EventArgs e)
+        {
+            Program.startRunning('s');
+        }
+        private void stopButton_Click(object sender, EventArgs e)
+        {
+            Program.stopRunning();
+        }
+        private void restartButton_Click(object sender, EventArgs e)
+        {
+            Program.restartProgram();
         }
         private void browseConfigButton_Click(object sender, EventArgs e)
         {
