@@ -85,8 +85,14 @@ namespace FC2ServerChecker
             // Matches by substring, so any process whose name contains the given name counts as
             // the server.
             foreach (Process proccess in Process.GetProcesses())
-                if (proccess.ProcessName.Contains(name))
-                    proccessFlag = true;
+                try
+                {
+                    if (proccess.ProcessName.Contains(name))
+                        proccessFlag = true;
+                }
+                // Under Mono the name is read when asked for, and throws for a process that has
+                // ended since the list was taken, such as the one just killed by a restart.
+                catch (InvalidOperationException) { }
             return proccessFlag;
         }
     }
