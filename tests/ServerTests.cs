@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -33,8 +34,8 @@ namespace FC2ServerChecker.Tests
         {
             ui(() => { form.stopButton.PerformClick(); form.Close(); });
             app.Join();
-            foreach (Process process in launchers())
-                process.Kill();
+            foreach (int id in launchers())
+                Process.GetProcessById(id).Kill();
             File.Delete(conf);
         }
 
@@ -48,9 +49,18 @@ namespace FC2ServerChecker.Tests
             return (String)form.Invoke(new Func<String>(() => control.Text));
         }
 
-        static Process[] launchers()
+        // The ids of the running stand-ins; a process that ends while the list is read is left out
+        static int[] launchers()
         {
-            return Process.GetProcesses().Where(p => p.ProcessName.Contains("fc2serverlauncher")).ToArray();
+            List<int> ids = new List<int>();
+            foreach (Process process in Process.GetProcesses())
+                try
+                {
+                    if (process.ProcessName.Contains("fc2serverlauncher"))
+                        ids.Add(process.Id);
+                }
+                catch (InvalidOperationException) { }
+            return ids.ToArray();
         }
 
         static bool waitFor(Func<bool> condition)
@@ -64,13 +74,14 @@ namespace FC2ServerChecker.Tests
         public void StartLaunchesTheServerAndLaunchesItAgainWhenItIsGone()
         {
             ui(() => form.startButton.PerformClick());
-            Assert.True(waitFor(() => launchers().Length == 1));
-            int first = launchers()[0].Id;
+            int[] running = null;
+            Assert.True(waitFor(() => (running = launchers()).Length == 1));
+            int first = running[0];
             Assert.Equal("-dedicated\0" + conf + "\0", File.ReadAllText("/proc/" + first + "/cmdline").Split(new[] { '\0' }, 2)[1]);
             Assert.True(waitFor(() => text(form.outputLabel) == "Monitoring... Server has restarted 1 times"));
 
-            launchers()[0].Kill();
-            Assert.True(waitFor(() => launchers().Length == 1 && launchers()[0].Id != first));
+            Process.GetProcessById(first).Kill();
+            Assert.True(waitFor(() => (running = launchers()).Length == 1 && running[0] != first));
             Assert.True(waitFor(() => text(form.outputLabel) == "Monitoring... Server has restarted 2 times"));
             Assert.Contains("Restarted Server", text(form.generalOutput));
         }
@@ -79,13 +90,14 @@ namespace FC2ServerChecker.Tests
         public void RestartLaunchesItAnewAndStopEndsItForGood()
         {
             ui(() => form.startButton.PerformClick());
-            Assert.True(waitFor(() => launchers().Length == 1));
-            int first = launchers()[0].Id;
+            int[] running = null;
+            Assert.True(waitFor(() => (running = launchers()).Length == 1));
+            int first = running[0];
             ui(() => form.restartButton.PerformClick());
-            Assert.True(waitFor(() => launchers().Length == 1 && launchers()[0].Id != first));
+            Assert.True(waitFor(() => (running = launchers()).Length == 1 && running[0] != first));
 
             ui(() => form.stopButton.PerformClick());
-            Assert.Empty(launchers());
+            Assert.True(waitFor(() => launchers().Length == 0));
             Assert.EndsWith("---STOPPED---" + Environment.NewLine, text(form.generalOutput));
             Thread.Sleep(2500);
             Assert.Empty(launchers());
