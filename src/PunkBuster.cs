@@ -35,9 +35,9 @@ namespace FC2ServerChecker
             {
                 String appData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
                 String pbPath;
-                // A non-empty pbdir must end with a separator, because file names are appended to
-                // it directly.
-                if (pbdir.Length > 0)
+                // No pbdir, as before any file was loaded by hand, means the default folder; a
+                // non-empty one must end with a separator, because file names are appended to it.
+                if (!String.IsNullOrEmpty(pbdir))
                     pbPath = pbdir;
                 else
                     pbPath = appData + "\\PunkBuster\\FCX\\pb\\";
