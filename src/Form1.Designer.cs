@@ -41,6 +41,7 @@ namespace FC2ServerChecker
             this.restartButton = new System.Windows.Forms.Button();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.configPage = new System.Windows.Forms.TabPage();
+            this.punkBusterPage = new System.Windows.Forms.TabPage();
             this.serverNameLabel = new System.Windows.Forms.Label();
             this.serverNameBox = new System.Windows.Forms.TextBox();
             this.gameModeLabel = new System.Windows.Forms.Label();
@@ -90,10 +91,21 @@ namespace FC2ServerChecker
             this.saveConfigButton = new System.Windows.Forms.Button();
             this.configAreaLabel = new System.Windows.Forms.Label();
             this.configArea = new System.Windows.Forms.TextBox();
+            this.pbpowerLabel = new System.Windows.Forms.Label();
+            this.pbpowerBox = new System.Windows.Forms.TextBox();
+            this.loadPbpowerButton = new System.Windows.Forms.Button();
+            this.pbrconLabel = new System.Windows.Forms.Label();
+            this.pbrconBox = new System.Windows.Forms.TextBox();
+            this.loadPbrconButton = new System.Windows.Forms.Button();
+            this.pbsvLabel = new System.Windows.Forms.Label();
+            this.pbsvBox = new System.Windows.Forms.TextBox();
+            this.loadPbsvButton = new System.Windows.Forms.Button();
+            this.savePbButton = new System.Windows.Forms.Button();
             this.outputLabel = new System.Windows.Forms.Label();
             this.generalOutput = new System.Windows.Forms.TextBox();
             this.tabControl.SuspendLayout();
             this.configPage.SuspendLayout();
+            this.punkBusterPage.SuspendLayout();
             this.SuspendLayout();
             // 
             // fileLocationLabel
@@ -191,6 +203,7 @@ namespace FC2ServerChecker
             this.tabControl.Size = new System.Drawing.Size(896, 500);
             this.tabControl.TabIndex = 8;
             this.tabControl.Controls.Add(this.configPage);
+            this.tabControl.Controls.Add(this.punkBusterPage);
             // 
             // configPage
             // 
@@ -250,6 +263,25 @@ namespace FC2ServerChecker
             this.configPage.Controls.Add(this.configArea);
             this.configPage.Text = "Server config";
             // 
+            // punkBusterPage
+            // 
+            this.punkBusterPage.UseVisualStyleBackColor = true;
+            this.punkBusterPage.Location = new System.Drawing.Point(4, 22);
+            this.punkBusterPage.Name = "punkBusterPage";
+            this.punkBusterPage.Size = new System.Drawing.Size(888, 474);
+            this.punkBusterPage.TabIndex = 10;
+            this.punkBusterPage.Controls.Add(this.pbpowerLabel);
+            this.punkBusterPage.Controls.Add(this.pbpowerBox);
+            this.punkBusterPage.Controls.Add(this.loadPbpowerButton);
+            this.punkBusterPage.Controls.Add(this.pbrconLabel);
+            this.punkBusterPage.Controls.Add(this.pbrconBox);
+            this.punkBusterPage.Controls.Add(this.loadPbrconButton);
+            this.punkBusterPage.Controls.Add(this.pbsvLabel);
+            this.punkBusterPage.Controls.Add(this.pbsvBox);
+            this.punkBusterPage.Controls.Add(this.loadPbsvButton);
+            this.punkBusterPage.Controls.Add(this.savePbButton);
+            this.punkBusterPage.Text = "PunkBuster";
+            // 
             // serverNameLabel
             // 
             this.serverNameLabel.AutoSize = true;
@@ -262,7 +294,7 @@ namespace FC2ServerChecker
             this.serverNameBox.Location = new System.Drawing.Point(145, 10);
             this.serverNameBox.Name = "serverNameBox";
             this.serverNameBox.Size = new System.Drawing.Size(170, 20);
-            this.serverNameBox.TabIndex = 10;
+            this.serverNameBox.TabIndex = 11;
             // 
             // gameModeLabel
             // 
@@ -277,7 +309,7 @@ namespace FC2ServerChecker
             this.gameModeBox.Location = new System.Drawing.Point(145, 38);
             this.gameModeBox.Name = "gameModeBox";
             this.gameModeBox.Size = new System.Drawing.Size(170, 21);
-            this.gameModeBox.TabIndex = 11;
+            this.gameModeBox.TabIndex = 12;
             this.gameModeBox.Items.AddRange(new object[] {
             "Deathmatch",
             "Team Deathmatch",
@@ -297,7 +329,7 @@ namespace FC2ServerChecker
             this.allowVotingBox.Location = new System.Drawing.Point(145, 66);
             this.allowVotingBox.Name = "allowVotingBox";
             this.allowVotingBox.Size = new System.Drawing.Size(170, 21);
-            this.allowVotingBox.TabIndex = 12;
+            this.allowVotingBox.TabIndex = 13;
             this.allowVotingBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -315,7 +347,7 @@ namespace FC2ServerChecker
             this.hardcoreBox.Location = new System.Drawing.Point(145, 94);
             this.hardcoreBox.Name = "hardcoreBox";
             this.hardcoreBox.Size = new System.Drawing.Size(170, 21);
-            this.hardcoreBox.TabIndex = 13;
+            this.hardcoreBox.TabIndex = 14;
             this.hardcoreBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -332,7 +364,7 @@ namespace FC2ServerChecker
             this.startingRankBox.Location = new System.Drawing.Point(145, 122);
             this.startingRankBox.Name = "startingRankBox";
             this.startingRankBox.Size = new System.Drawing.Size(170, 20);
-            this.startingRankBox.TabIndex = 14;
+            this.startingRankBox.TabIndex = 15;
             // 
             // networkTypeLabel
             // 
@@ -347,7 +379,7 @@ namespace FC2ServerChecker
             this.networkTypeBox.Location = new System.Drawing.Point(145, 150);
             this.networkTypeBox.Name = "networkTypeBox";
             this.networkTypeBox.Size = new System.Drawing.Size(170, 21);
-            this.networkTypeBox.TabIndex = 15;
+            this.networkTypeBox.TabIndex = 16;
             this.networkTypeBox.Items.AddRange(new object[] {
             "Online",
             "LAN"});
@@ -365,7 +397,7 @@ namespace FC2ServerChecker
             this.rankedMatchBox.Location = new System.Drawing.Point(145, 178);
             this.rankedMatchBox.Name = "rankedMatchBox";
             this.rankedMatchBox.Size = new System.Drawing.Size(170, 21);
-            this.rankedMatchBox.TabIndex = 16;
+            this.rankedMatchBox.TabIndex = 17;
             this.rankedMatchBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -382,7 +414,7 @@ namespace FC2ServerChecker
             this.matchPassword.Location = new System.Drawing.Point(145, 206);
             this.matchPassword.Name = "matchPassword";
             this.matchPassword.Size = new System.Drawing.Size(170, 20);
-            this.matchPassword.TabIndex = 17;
+            this.matchPassword.TabIndex = 18;
             // 
             // pbEnableLabel
             // 
@@ -397,7 +429,7 @@ namespace FC2ServerChecker
             this.pbEnableBox.Location = new System.Drawing.Point(145, 234);
             this.pbEnableBox.Name = "pbEnableBox";
             this.pbEnableBox.Size = new System.Drawing.Size(170, 21);
-            this.pbEnableBox.TabIndex = 18;
+            this.pbEnableBox.TabIndex = 19;
             this.pbEnableBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -414,7 +446,7 @@ namespace FC2ServerChecker
             this.minPlayersBox.Location = new System.Drawing.Point(145, 262);
             this.minPlayersBox.Name = "minPlayersBox";
             this.minPlayersBox.Size = new System.Drawing.Size(170, 20);
-            this.minPlayersBox.TabIndex = 19;
+            this.minPlayersBox.TabIndex = 20;
             // 
             // maxPlayersLabel
             // 
@@ -428,7 +460,7 @@ namespace FC2ServerChecker
             this.maxPlayersBox.Location = new System.Drawing.Point(145, 290);
             this.maxPlayersBox.Name = "maxPlayersBox";
             this.maxPlayersBox.Size = new System.Drawing.Size(170, 20);
-            this.maxPlayersBox.TabIndex = 20;
+            this.maxPlayersBox.TabIndex = 21;
             // 
             // maxScoreLabel
             // 
@@ -442,7 +474,7 @@ namespace FC2ServerChecker
             this.maxScoreBox.Location = new System.Drawing.Point(465, 10);
             this.maxScoreBox.Name = "maxScoreBox";
             this.maxScoreBox.Size = new System.Drawing.Size(170, 20);
-            this.maxScoreBox.TabIndex = 21;
+            this.maxScoreBox.TabIndex = 22;
             // 
             // teamBalanceLabel
             // 
@@ -457,7 +489,7 @@ namespace FC2ServerChecker
             this.teamBalanceBox.Location = new System.Drawing.Point(465, 38);
             this.teamBalanceBox.Name = "teamBalanceBox";
             this.teamBalanceBox.Size = new System.Drawing.Size(170, 21);
-            this.teamBalanceBox.TabIndex = 22;
+            this.teamBalanceBox.TabIndex = 23;
             this.teamBalanceBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -475,7 +507,7 @@ namespace FC2ServerChecker
             this.teamSwapBox.Location = new System.Drawing.Point(465, 66);
             this.teamSwapBox.Name = "teamSwapBox";
             this.teamSwapBox.Size = new System.Drawing.Size(170, 21);
-            this.teamSwapBox.TabIndex = 23;
+            this.teamSwapBox.TabIndex = 24;
             this.teamSwapBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -493,7 +525,7 @@ namespace FC2ServerChecker
             this.friendlyFireBox.Location = new System.Drawing.Point(465, 94);
             this.friendlyFireBox.Name = "friendlyFireBox";
             this.friendlyFireBox.Size = new System.Drawing.Size(170, 21);
-            this.friendlyFireBox.TabIndex = 24;
+            this.friendlyFireBox.TabIndex = 25;
             this.friendlyFireBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -511,7 +543,7 @@ namespace FC2ServerChecker
             this.joinInProgressBox.Location = new System.Drawing.Point(465, 122);
             this.joinInProgressBox.Name = "joinInProgressBox";
             this.joinInProgressBox.Size = new System.Drawing.Size(170, 21);
-            this.joinInProgressBox.TabIndex = 25;
+            this.joinInProgressBox.TabIndex = 26;
             this.joinInProgressBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -528,7 +560,7 @@ namespace FC2ServerChecker
             this.inRoundTimeBox.Location = new System.Drawing.Point(465, 150);
             this.inRoundTimeBox.Name = "inRoundTimeBox";
             this.inRoundTimeBox.Size = new System.Drawing.Size(170, 21);
-            this.inRoundTimeBox.TabIndex = 26;
+            this.inRoundTimeBox.TabIndex = 27;
             this.inRoundTimeBox.Items.AddRange(new object[] {
             "Infinite",
             "5 min",
@@ -552,7 +584,7 @@ namespace FC2ServerChecker
             this.detectAddressBox.Location = new System.Drawing.Point(465, 178);
             this.detectAddressBox.Name = "detectAddressBox";
             this.detectAddressBox.Size = new System.Drawing.Size(170, 21);
-            this.detectAddressBox.TabIndex = 27;
+            this.detectAddressBox.TabIndex = 28;
             this.detectAddressBox.Items.AddRange(new object[] {
             "Yes",
             "No"});
@@ -569,7 +601,7 @@ namespace FC2ServerChecker
             this.adminPasswordBox.Location = new System.Drawing.Point(465, 206);
             this.adminPasswordBox.Name = "adminPasswordBox";
             this.adminPasswordBox.Size = new System.Drawing.Size(170, 20);
-            this.adminPasswordBox.TabIndex = 28;
+            this.adminPasswordBox.TabIndex = 29;
             // 
             // timeOfDayLabel
             // 
@@ -583,7 +615,7 @@ namespace FC2ServerChecker
             this.timeOfDayBox.Location = new System.Drawing.Point(465, 234);
             this.timeOfDayBox.Name = "timeOfDayBox";
             this.timeOfDayBox.Size = new System.Drawing.Size(170, 21);
-            this.timeOfDayBox.TabIndex = 29;
+            this.timeOfDayBox.TabIndex = 30;
             this.timeOfDayBox.Items.AddRange(new object[] {
             "MapDefault (ranked default)",
             "Random",
@@ -604,7 +636,7 @@ namespace FC2ServerChecker
             this.weatherTypeBox.Location = new System.Drawing.Point(465, 262);
             this.weatherTypeBox.Name = "weatherTypeBox";
             this.weatherTypeBox.Size = new System.Drawing.Size(170, 21);
-            this.weatherTypeBox.TabIndex = 30;
+            this.weatherTypeBox.TabIndex = 31;
             this.weatherTypeBox.Items.AddRange(new object[] {
             "Random (ranked default)",
             "Clear",
@@ -627,7 +659,7 @@ namespace FC2ServerChecker
             this.mapCycleBox.Location = new System.Drawing.Point(650, 28);
             this.mapCycleBox.Name = "mapCycleBox";
             this.mapCycleBox.Size = new System.Drawing.Size(230, 214);
-            this.mapCycleBox.TabIndex = 31;
+            this.mapCycleBox.TabIndex = 32;
             this.mapCycleBox.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.mapCycleBox_ItemCheck);
             // 
             // loadMapsButton
@@ -635,7 +667,7 @@ namespace FC2ServerChecker
             this.loadMapsButton.Location = new System.Drawing.Point(650, 250);
             this.loadMapsButton.Name = "loadMapsButton";
             this.loadMapsButton.Size = new System.Drawing.Size(230, 25);
-            this.loadMapsButton.TabIndex = 32;
+            this.loadMapsButton.TabIndex = 33;
             this.loadMapsButton.Text = "Load custom maps...";
             this.loadMapsButton.Click += new System.EventHandler(this.loadMapsButton_Click);
             // 
@@ -644,7 +676,7 @@ namespace FC2ServerChecker
             this.loadConfigButton.Location = new System.Drawing.Point(650, 281);
             this.loadConfigButton.Name = "loadConfigButton";
             this.loadConfigButton.Size = new System.Drawing.Size(110, 25);
-            this.loadConfigButton.TabIndex = 33;
+            this.loadConfigButton.TabIndex = 34;
             this.loadConfigButton.Text = "Load config";
             this.loadConfigButton.Click += new System.EventHandler(this.loadConfigButton_Click);
             // 
@@ -653,7 +685,7 @@ namespace FC2ServerChecker
             this.saveConfigButton.Location = new System.Drawing.Point(770, 281);
             this.saveConfigButton.Name = "saveConfigButton";
             this.saveConfigButton.Size = new System.Drawing.Size(110, 25);
-            this.saveConfigButton.TabIndex = 34;
+            this.saveConfigButton.TabIndex = 35;
             this.saveConfigButton.Text = "Save config";
             this.saveConfigButton.Click += new System.EventHandler(this.saveConfigButton_Click);
             // 
@@ -673,7 +705,94 @@ namespace FC2ServerChecker
             this.configArea.Location = new System.Drawing.Point(10, 336);
             this.configArea.Name = "configArea";
             this.configArea.Size = new System.Drawing.Size(870, 130);
-            this.configArea.TabIndex = 35;
+            this.configArea.TabIndex = 36;
+            // 
+            // pbpowerLabel
+            // 
+            this.pbpowerLabel.AutoSize = true;
+            this.pbpowerLabel.Location = new System.Drawing.Point(10, 10);
+            this.pbpowerLabel.Name = "pbpowerLabel";
+            this.pbpowerLabel.Text = "pbpower.dat";
+            // 
+            // pbpowerBox
+            // 
+            this.pbpowerBox.Multiline = true;
+            this.pbpowerBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.pbpowerBox.WordWrap = false;
+            this.pbpowerBox.Location = new System.Drawing.Point(10, 28);
+            this.pbpowerBox.Name = "pbpowerBox";
+            this.pbpowerBox.Size = new System.Drawing.Size(280, 390);
+            this.pbpowerBox.TabIndex = 37;
+            // 
+            // loadPbpowerButton
+            // 
+            this.loadPbpowerButton.Location = new System.Drawing.Point(10, 425);
+            this.loadPbpowerButton.Name = "loadPbpowerButton";
+            this.loadPbpowerButton.Size = new System.Drawing.Size(100, 25);
+            this.loadPbpowerButton.TabIndex = 38;
+            this.loadPbpowerButton.Text = "Load...";
+            this.loadPbpowerButton.Click += new System.EventHandler(this.loadPbpowerButton_Click);
+            // 
+            // pbrconLabel
+            // 
+            this.pbrconLabel.AutoSize = true;
+            this.pbrconLabel.Location = new System.Drawing.Point(305, 10);
+            this.pbrconLabel.Name = "pbrconLabel";
+            this.pbrconLabel.Text = "pbrcon.dat";
+            // 
+            // pbrconBox
+            // 
+            this.pbrconBox.Multiline = true;
+            this.pbrconBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.pbrconBox.WordWrap = false;
+            this.pbrconBox.Location = new System.Drawing.Point(305, 28);
+            this.pbrconBox.Name = "pbrconBox";
+            this.pbrconBox.Size = new System.Drawing.Size(280, 390);
+            this.pbrconBox.TabIndex = 39;
+            // 
+            // loadPbrconButton
+            // 
+            this.loadPbrconButton.Location = new System.Drawing.Point(305, 425);
+            this.loadPbrconButton.Name = "loadPbrconButton";
+            this.loadPbrconButton.Size = new System.Drawing.Size(100, 25);
+            this.loadPbrconButton.TabIndex = 40;
+            this.loadPbrconButton.Text = "Load...";
+            this.loadPbrconButton.Click += new System.EventHandler(this.loadPbrconButton_Click);
+            // 
+            // pbsvLabel
+            // 
+            this.pbsvLabel.AutoSize = true;
+            this.pbsvLabel.Location = new System.Drawing.Point(600, 10);
+            this.pbsvLabel.Name = "pbsvLabel";
+            this.pbsvLabel.Text = "pbsv.cfg";
+            // 
+            // pbsvBox
+            // 
+            this.pbsvBox.Multiline = true;
+            this.pbsvBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.pbsvBox.WordWrap = false;
+            this.pbsvBox.Location = new System.Drawing.Point(600, 28);
+            this.pbsvBox.Name = "pbsvBox";
+            this.pbsvBox.Size = new System.Drawing.Size(280, 390);
+            this.pbsvBox.TabIndex = 41;
+            // 
+            // loadPbsvButton
+            // 
+            this.loadPbsvButton.Location = new System.Drawing.Point(600, 425);
+            this.loadPbsvButton.Name = "loadPbsvButton";
+            this.loadPbsvButton.Size = new System.Drawing.Size(100, 25);
+            this.loadPbsvButton.TabIndex = 42;
+            this.loadPbsvButton.Text = "Load...";
+            this.loadPbsvButton.Click += new System.EventHandler(this.loadPbsvButton_Click);
+            // 
+            // savePbButton
+            // 
+            this.savePbButton.Location = new System.Drawing.Point(790, 425);
+            this.savePbButton.Name = "savePbButton";
+            this.savePbButton.Size = new System.Drawing.Size(90, 25);
+            this.savePbButton.TabIndex = 43;
+            this.savePbButton.Text = "Save";
+            this.savePbButton.Click += new System.EventHandler(this.savePbButton_Click);
             // 
             // outputLabel
             // 
@@ -690,7 +809,7 @@ namespace FC2ServerChecker
             this.generalOutput.Location = new System.Drawing.Point(12, 635);
             this.generalOutput.Name = "generalOutput";
             this.generalOutput.Size = new System.Drawing.Size(896, 170);
-            this.generalOutput.TabIndex = 36;
+            this.generalOutput.TabIndex = 44;
             // 
             // Form1
             // 
@@ -715,9 +834,12 @@ namespace FC2ServerChecker
             this.MaximizeBox = false;
             this.Name = "Form1";
             this.Text = "FC2 Server Checker";
+            this.Load += new System.EventHandler(this.Form1_Load);
             this.tabControl.ResumeLayout(false);
             this.configPage.ResumeLayout(false);
             this.configPage.PerformLayout();
+            this.punkBusterPage.ResumeLayout(false);
+            this.punkBusterPage.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -738,6 +860,7 @@ namespace FC2ServerChecker
         internal System.Windows.Forms.Button restartButton;
         internal System.Windows.Forms.TabControl tabControl;
         internal System.Windows.Forms.TabPage configPage;
+        internal System.Windows.Forms.TabPage punkBusterPage;
         internal System.Windows.Forms.Label serverNameLabel;
         internal System.Windows.Forms.TextBox serverNameBox;
         internal System.Windows.Forms.Label gameModeLabel;
@@ -787,6 +910,16 @@ namespace FC2ServerChecker
         internal System.Windows.Forms.Button saveConfigButton;
         internal System.Windows.Forms.Label configAreaLabel;
         internal System.Windows.Forms.TextBox configArea;
+        internal System.Windows.Forms.Label pbpowerLabel;
+        internal System.Windows.Forms.TextBox pbpowerBox;
+        internal System.Windows.Forms.Button loadPbpowerButton;
+        internal System.Windows.Forms.Label pbrconLabel;
+        internal System.Windows.Forms.TextBox pbrconBox;
+        internal System.Windows.Forms.Button loadPbrconButton;
+        internal System.Windows.Forms.Label pbsvLabel;
+        internal System.Windows.Forms.TextBox pbsvBox;
+        internal System.Windows.Forms.Button loadPbsvButton;
+        internal System.Windows.Forms.Button savePbButton;
         internal System.Windows.Forms.Label outputLabel;
         internal System.Windows.Forms.TextBox generalOutput;
     }

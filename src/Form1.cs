@@ -14,6 +14,13 @@ namespace FC2ServerChecker
         {
             InitializeComponent();
         }
+        // Fills the PunkBuster boxes from the default PunkBuster directory
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            pbpowerBox.Text = PunkBuster.loadFile("pbpower.dat");
+            pbrconBox.Text = PunkBuster.loadFile("pbrcon.dat");
+            pbsvBox.Text = PunkBuster.loadFile("pbsv.cfg");
+        }
         // Shows a status message; the monitoring thread calls it too
         public void setOutputLabel(String text)
         {
@@ -109,6 +116,23 @@ namespace FC2ServerChecker
             FolderBrowserDialog dialog = new FolderBrowserDialog();
             if (dialog.ShowDialog() == DialogResult.OK)
                 new CustomMaps(this).loadCustomMapDir(dialog.SelectedPath);
+        }
+        private void loadPbpowerButton_Click(object sender, EventArgs e)
+        {
+            pbpowerBox.Text = PunkBuster.manualLoad("pbpower.dat");
+        }
+        private void loadPbrconButton_Click(object sender, EventArgs e)
+        {
+            pbrconBox.Text = PunkBuster.manualLoad("pbrcon.dat");
+        }
+        private void loadPbsvButton_Click(object sender, EventArgs e)
+        {
+            pbsvBox.Text = PunkBuster.manualLoad("pbsv.cfg");
+        }
+        // Saves to the folder of the last file loaded by hand, or to the default one
+        private void savePbButton_Click(object sender, EventArgs e)
+        {
+            PunkBuster.saveFiles(pbpowerBox.Text, pbrconBox.Text, pbsvBox.Text, PunkBuster.getPBDir());
         }
     }
 }
