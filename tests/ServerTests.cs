@@ -70,18 +70,24 @@ namespace FC2ServerChecker.Tests
             return condition();
         }
 
+        // Waits until one stand-in runs, other than the given one, and returns its id
+        static int newLauncher(int previous)
+        {
+            int[] running = null;
+            Assert.True(waitFor(() => (running = launchers()).Length == 1 && running[0] != previous));
+            return running[0];
+        }
+
         [Fact]
         public void StartLaunchesTheServerAndLaunchesItAgainWhenItIsGone()
         {
             ui(() => form.startButton.PerformClick());
-            int[] running = null;
-            Assert.True(waitFor(() => (running = launchers()).Length == 1));
-            int first = running[0];
+            int first = newLauncher(0);
             Assert.Equal("-dedicated\0" + conf + "\0", File.ReadAllText("/proc/" + first + "/cmdline").Split(new[] { '\0' }, 2)[1]);
             Assert.True(waitFor(() => text(form.outputLabel) == "Monitoring... Server has restarted 1 times"));
 
             Process.GetProcessById(first).Kill();
-            Assert.True(waitFor(() => (running = launchers()).Length == 1 && running[0] != first));
+            newLauncher(first);
             Assert.True(waitFor(() => text(form.outputLabel) == "Monitoring... Server has restarted 2 times"));
             Assert.Contains("Restarted Server", text(form.generalOutput));
         }
@@ -90,11 +96,9 @@ namespace FC2ServerChecker.Tests
         public void RestartLaunchesItAnewAndStopEndsItForGood()
         {
             ui(() => form.startButton.PerformClick());
-            int[] running = null;
-            Assert.True(waitFor(() => (running = launchers()).Length == 1));
-            int first = running[0];
+            int first = newLauncher(0);
             ui(() => form.restartButton.PerformClick());
-            Assert.True(waitFor(() => (running = launchers()).Length == 1 && running[0] != first));
+            newLauncher(first);
 
             ui(() => form.stopButton.PerformClick());
             Assert.True(waitFor(() => launchers().Length == 0));
