@@ -73,7 +73,10 @@ namespace FC2ServerChecker
             value = form.serverNameBox.Text.Trim();
             // limits the server name to 32 chars
             if (value.Length > 32)
+            {
                 form.setGeneralOutput("---SERVER NAME CAN NOT BE LONGER THEN 32 CHARACTERS---");
+                dontSave = true;
+            }
             return getOutput(value, setting);
         }
         // converts the game setting yes to 1
@@ -168,14 +171,16 @@ namespace FC2ServerChecker
                 for (i1 = 0; i1 < s1.Length; i1++)
                     if (!s1[i1].Contains(';'))
                     {
-                        i2 = value.IndexOf(s1[i1]);
-                        i3 = value.IndexOf(s1[i1], i2 + 1);
+                        // Whole entries are matched, separators included, so a map whose name
+                        // starts another map's name is not taken for it.
+                        i2 = (";" + value + ";").IndexOf(";" + s1[i1] + ";");
+                        i3 = (";" + value + ";").IndexOf(";" + s1[i1] + ";", i2 + 1);
                         if (i3 != -1)
                         {
-                            i4 = value.IndexOf(";", i3) - i3;
-                            // A duplicate replaces the whole cycle with the text from its second
-                            // occurrence up to the next separator.
-                            value = value.Substring(i3, i4);
+                            i4 = s1[i1].Length + 1;
+                            // A repeat is removed with the separator before it; the first
+                            // occurrence stays.
+                            value = value.Remove(i3 - 1, i4);
                         }
                     }
             }
@@ -279,7 +284,7 @@ namespace FC2ServerChecker
                 else if (form.gameModeBox.Text.Equals("Uprising"))
                     value = "1";
                 else if (form.gameModeBox.Text.Equals("Deathmatch"))
-                    value = "25";
+                    value = form.rankedMatchBox.Text.Equals("Yes") ? "25" : "20";
                 else if (form.gameModeBox.Text.Equals("Team Deathmatch"))
                     value = "100";
             }

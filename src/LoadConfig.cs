@@ -143,19 +143,17 @@ namespace FC2ServerChecker
             // loaded.
             form.nullMapCycle();
             string[] s1 = text.Split(';');
-            string s2 = "user maps\\downloads\\";
             int th;
             int i;
             for (int j = 0; j < s1.Length; j++)
             {
-                // A custom map entry is assumed to start with the download folder prefix, which is
-                // cut off to get the bare name in the list.
+                // A custom map entry names its folder under user maps, which is cut off to get the
+                // bare name in the list.
                 if ((th = s1[j].ToLower().IndexOf("user maps")) != -1)
                 {
-                    // The remainder length; for example, an entry of 25 characters with the
-                    // 20-character prefix leaves a 5-character name.
-                    i = s1[j].Length - s2.Length;
-                    String mapName = s1[j].Substring(s2.Length, i);
+                    // The name starts after the last backslash, whichever folder the map is in.
+                    i = s1[j].LastIndexOf('\\') + 1;
+                    String mapName = s1[j].Substring(i);
                     // The result of the contains-test is replaced here by the list position, where
                     // -1 means the map is not listed.
                     th = form.mapCycleBox.Items.IndexOf(mapName);

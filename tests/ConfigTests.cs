@@ -56,7 +56,7 @@ namespace FC2ServerChecker.Tests
         {
             String conf = Path.Combine(folder, "server.cfg");
             File.WriteAllText(conf, "; Server name\nSetSetting server_name My Server\n;Deathmatch, TeamDeathmatch, Uprising, Ctf\n" +
-                "SetSetting gamemode Deathmatch\nSetSetting map_cycle user maps\\downloads\\alpha.fc2map;user maps\\downloads\\beta.fc2map\n" +
+                "SetSetting gamemode Deathmatch\nSetSetting map_cycle user maps\\downloads\\alpha.fc2map;user maps\\downloads\\beta.fc2map;user maps\\x.fc2map\n" +
                 "SetSetting matchPassword secret\nSetSetting minplayers 2\nSetSetting maxplayers 12\nSetSetting inroundtime 600\nSetSetting weather_type 75\n");
             new Config(form).loadFile(conf);
 
@@ -103,6 +103,21 @@ namespace FC2ServerChecker.Tests
                     Assert.Equal(box(form).Text, box(loaded).Text);
                 Assert.Equal(form.getMapCycle(), loaded.getMapCycle());
             }
+        }
+
+        [Fact]
+        public void SaveConfigKeepsEveryMapWhenOneNameStartsAnother()
+        {
+            File.WriteAllText(Path.Combine(folder, "alpha.fc2map.fc2map"), "");
+            form.mapCycleBox.Items.Clear();
+            new CustomMaps(form).loadCustomMapDir(folder);
+            form.gameModeBox.Text = "Uprising";
+            form.minPlayersBox.Text = "2";
+            foreach (String map in new[] { "alpha.fc2map", "alpha.fc2map.fc2map", "beta.fc2map" })
+                form.mapCycleBox.SetItemChecked(form.mapCycleBox.Items.IndexOf(map), true);
+            String conf = Path.Combine(folder, "saved.cfg");
+            new CreateConfig(form, conf).generateConfig();
+            Assert.Contains("SetSetting map_cycle " + form.getMapCycle().TrimEnd(';'), File.ReadAllLines(conf));
         }
 
         [Theory]
