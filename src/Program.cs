@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.IO;
+using System.Text.RegularExpressions;
 
 namespace FC2ServerChecker
 {
@@ -35,7 +36,7 @@ namespace FC2ServerChecker
             {
                 // Accepts either the launcher's full path or its folder; dropping the file name
                 // leaves the folder that is checked next.
-                dir = form.fileLocation.Text.Replace("\\" + processName + ".exe", "");
+                dir = Regex.Replace(form.fileLocation.Text, Regex.Escape("\\" + processName + ".exe"), "", RegexOptions.IgnoreCase);
                 if (File.Exists(dir + "\\" + processName + ".exe"))
                 {
                     confDir = (form.confLocation.Text);

@@ -22,8 +22,9 @@ namespace FC2ServerChecker
         }
 
         /// <summary>
-        /// Only status 's' creates a new thread; any other status restarts whatever thread was
-        /// created last, which throws if none exists yet.
+        /// Stops the thread monitoring until now, since one thread may monitor at a time. A thread
+        /// runs only once, so status 's' and any start after one has run create a new thread; any
+        /// other status with none created yet throws.
         /// </summary>
         public void startThread(char status, String aProcessName, String aDir, String aConfDir, int aDelay)
         {
@@ -31,7 +32,9 @@ namespace FC2ServerChecker
             this.dir = aDir;
             this.confDir = aConfDir;
             this.delay = aDelay;
-            if (status == 's')
+            if (probeThread != null)
+                probeThread.Abort();
+            if (status == 's' || probeThread != null)
                 probeThread = new Thread(new ThreadStart(this.startThreadRunning));
             probeThread.Start();
         }
@@ -65,7 +68,8 @@ namespace FC2ServerChecker
                         form.setGeneralOutput("Restarted Server");
                         Thread.Sleep(delay);
                     }
-                    catch { }
+                    // A launcher that fails to start is tried again after the delay.
+                    catch { Thread.Sleep(delay); }
                 }
                 else
                     Thread.Sleep(delay);
@@ -74,7 +78,8 @@ namespace FC2ServerChecker
         // Stops the thread monitoring the server
         public void stopThreadRunning()
         {
-            probeThread.Abort();
+            if (probeThread != null)
+                probeThread.Abort();
             numRestarts = 0;
         }
         // Check if the server process is running

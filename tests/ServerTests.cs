@@ -97,6 +97,8 @@ namespace FC2ServerChecker.Tests
         {
             ui(() => form.startButton.PerformClick());
             int first = newLauncher(0);
+            // Start pressed again while monitoring leaves one monitor, the one that Stop ends
+            ui(() => form.startButton.PerformClick());
             ui(() => form.restartButton.PerformClick());
             newLauncher(first);
 
@@ -105,6 +107,19 @@ namespace FC2ServerChecker.Tests
             Assert.EndsWith("---STOPPED---" + Environment.NewLine, text(form.generalOutput));
             Thread.Sleep(2500);
             Assert.Empty(launchers());
+        }
+
+        [Fact]
+        public void ALauncherThatWillNotStartIsTriedOncePerDelay()
+        {
+            String folder = Path.Combine(Path.GetTempPath(), "fc2test-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "fc2serverlauncher.exe"), "not a program");
+            ui(() => { form.fileLocation.Text = folder; form.timeInput.Text = "5"; form.startButton.PerformClick(); });
+            TimeSpan before = Process.GetCurrentProcess().TotalProcessorTime;
+            Thread.Sleep(2000);
+            Assert.InRange((Process.GetCurrentProcess().TotalProcessorTime - before).TotalSeconds, 0, 1);
+            Directory.Delete(folder, true);
         }
 
         [Theory]
