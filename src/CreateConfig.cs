@@ -138,7 +138,7 @@ namespace FC2ServerChecker
                 try
                 {
                     // Parsed only to check that the value is a number; the text itself is written.
-                    int i = Int32.Parse(value);
+                    Int32.Parse(value);
                 }
                 catch
                 {
@@ -166,21 +166,20 @@ namespace FC2ServerChecker
                 form.setGeneralOutput(value);
 
                 // checks for maps that occur more than once in the cycle
-                string[] s1 = value.Split(';');
-                int i1, i2, i3, i4;
-                for (i1 = 0; i1 < s1.Length; i1++)
-                    if (!s1[i1].Contains(';'))
+                string[] maps = value.Split(';');
+                int i, first, repeat;
+                for (i = 0; i < maps.Length; i++)
+                    if (!maps[i].Contains(';'))
                     {
                         // Whole entries are matched, separators included, so a map whose name
                         // starts another map's name is not taken for it.
-                        i2 = (";" + value + ";").IndexOf(";" + s1[i1] + ";");
-                        i3 = (";" + value + ";").IndexOf(";" + s1[i1] + ";", i2 + 1);
-                        if (i3 != -1)
+                        first = (";" + value + ";").IndexOf(";" + maps[i] + ";");
+                        repeat = (";" + value + ";").IndexOf(";" + maps[i] + ";", first + 1);
+                        if (repeat != -1)
                         {
-                            i4 = s1[i1].Length + 1;
                             // A repeat is removed with the separator before it; the first
                             // occurrence stays.
-                            value = value.Remove(i3 - 1, i4);
+                            value = value.Remove(repeat - 1, maps[i].Length + 1);
                         }
                     }
             }
@@ -251,7 +250,7 @@ namespace FC2ServerChecker
             try
             {
                 // An empty box fails parsing, so a minimum player count is required.
-                int i = Int32.Parse(value);
+                Int32.Parse(value);
             }
             catch
             {
@@ -268,7 +267,7 @@ namespace FC2ServerChecker
             {
                 try
                 {
-                    int i = Int32.Parse(value);
+                    Int32.Parse(value);
                 }
                 catch
                 {
