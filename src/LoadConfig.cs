@@ -142,30 +142,30 @@ namespace FC2ServerChecker
             // Existing checks are cleared first so the checked maps match only the rotation being
             // loaded.
             form.nullMapCycle();
-            string[] s1 = text.Split(';');
-            int th;
-            int i;
-            for (int j = 0; j < s1.Length; j++)
+            string[] entries = text.Split(';');
+            int index;
+            int nameStart;
+            for (int j = 0; j < entries.Length; j++)
             {
                 // A custom map entry names its folder under user maps, which is cut off to get the
                 // bare name in the list.
-                if ((th = s1[j].ToLower().IndexOf("user maps")) != -1)
+                if ((index = entries[j].ToLower().IndexOf("user maps")) != -1)
                 {
                     // The name starts after the last backslash, whichever folder the map is in.
-                    i = s1[j].LastIndexOf('\\') + 1;
-                    String mapName = s1[j].Substring(i);
+                    nameStart = entries[j].LastIndexOf('\\') + 1;
+                    String mapName = entries[j].Substring(nameStart);
                     // The result of the contains-test is replaced here by the list position, where
                     // -1 means the map is not listed.
-                    th = form.mapCycleBox.Items.IndexOf(mapName);
+                    index = form.mapCycleBox.Items.IndexOf(mapName);
                 }
                 else
-                    th = form.mapCycleBox.Items.IndexOf(s1[j]);
-                if (th != -1)
+                    index = form.mapCycleBox.Items.IndexOf(entries[j]);
+                if (index != -1)
                 {
-                    form.mapCycleBox.SetItemCheckState(th, CheckState.Checked);
-                    form.mapCycleBox.SetItemChecked(th, true);
+                    form.mapCycleBox.SetItemCheckState(index, CheckState.Checked);
+                    form.mapCycleBox.SetItemChecked(index, true);
                     // The full entry, prefix included, is recorded in the form's own cycle.
-                    form.setMapCycle(s1[j]);
+                    form.setMapCycle(entries[j]);
                 }
 
             }
