@@ -7,7 +7,7 @@ namespace FC2ServerChecker
     class Config
     {
         Form1 form;
-        LoadConfig setModes;
+        LoadConfig loadConfig;
 
         public Config(Form1 aForm)
         {
@@ -16,7 +16,7 @@ namespace FC2ServerChecker
         // Loads the given config file into the form and shows it in the configuration box
         public void loadFile(String confDir)
         {
-            setModes = new LoadConfig(form);
+            loadConfig = new LoadConfig(form);
             String[] configFile = File.ReadAllLines(confDir);
             form.setGeneralOutput("---Loading Config File---");
             
@@ -35,12 +35,10 @@ namespace FC2ServerChecker
                 int num = s.Length - j;
                 for (int z = 0; z < parameter.Length; z++)
                     if (s.Contains(parameter[z]))
-                        setModes.setLabel(s.Substring(j, num).Trim(), parameter[z]);
+                        loadConfig.setLabel(s.Substring(j, num).Trim(), parameter[z]);
 
-                // Writes the config file to configuration box
-                String tmp = s;
-                // Every line, including comments, is copied to the configuration box.
-                form.setConfigArea(tmp);
+                // Every line of the config file, comments included, is copied to the configuration box.
+                form.setConfigArea(s);
             }
             form.setGeneralOutput("---End Of Config File---");
         }
