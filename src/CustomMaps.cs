@@ -12,12 +12,12 @@ namespace FC2ServerChecker
             this.form = form;
         }
         // Loads custom maps in the maps directory
-        public void loadCustomMapDir(String fileName)
+        public void loadCustomMapDir(String directory)
         {
-            String[] tmp = System.IO.Directory.GetFiles(fileName, "*.fc2map");
-            String[] modFileNames = new String[tmp.Length];
-            for (int i = 0; i < tmp.Length; i++)
-                modFileNames[i] = System.IO.Path.GetFileName(tmp[i]);
+            String[] filePaths = System.IO.Directory.GetFiles(directory, "*.fc2map");
+            String[] modFileNames = new String[filePaths.Length];
+            for (int i = 0; i < filePaths.Length; i++)
+                modFileNames[i] = System.IO.Path.GetFileName(filePaths[i]);
             form.mapCycleBox.Items.AddRange(modFileNames);
             form.setGeneralOutput("---CUSTOM MAPS SUCCESSFULLY LOADED---");
         }
