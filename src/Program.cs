@@ -39,7 +39,7 @@ namespace FC2ServerChecker
                 dir = Regex.Replace(form.fileLocation.Text, Regex.Escape("\\" + processName + ".exe"), "", RegexOptions.IgnoreCase);
                 if (File.Exists(dir + "\\" + processName + ".exe"))
                 {
-                    confDir = (form.confLocation.Text);
+                    confDir = form.confLocation.Text;
                     if (File.Exists(confDir))
                     {
                         if (Int32.TryParse(form.timeInput.Text, out delay))

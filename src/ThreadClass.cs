@@ -60,7 +60,7 @@ namespace FC2ServerChecker
                         ProcessStartInfo procInfo = new ProcessStartInfo(dir + "\\" + processName + ".exe");
                         // The config path is quoted so a path with spaces reaches the launcher as
                         // one argument.
-                        procInfo.Arguments = ("-dedicated" + " " + "\"" + confDir + "\"");
+                        procInfo.Arguments = "-dedicated \"" + confDir + "\"";
                         Process.Start(procInfo);
                         // Counts every launch, including the first one after monitoring starts.
                         numRestarts++;
@@ -85,20 +85,20 @@ namespace FC2ServerChecker
         // Check if the server process is running
         private bool isRunning(String name)
         {
-            bool proccessFlag = false;
+            bool processFlag = false;
 
             // Matches by substring, so any process whose name contains the given name counts as
             // the server.
-            foreach (Process proccess in Process.GetProcesses())
+            foreach (Process process in Process.GetProcesses())
                 try
                 {
-                    if (proccess.ProcessName.Contains(name))
-                        proccessFlag = true;
+                    if (process.ProcessName.Contains(name))
+                        processFlag = true;
                 }
                 // Under Mono the name is read when asked for, and throws for a process that has
                 // ended since the list was taken, such as the one just killed by a restart.
                 catch (InvalidOperationException) { }
-            return proccessFlag;
+            return processFlag;
         }
     }
 }
